@@ -1,0 +1,277 @@
+#pragma warning disable 1591
+
+namespace PhabletSignaturePad
+{
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Dual COM interface for driving the signature tablet; the DispId values must match the type
+    /// library, so members may not be reordered or renumbered.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("2FAAB00E-3D9F-4B4D-B5FE-B71B6B7BDDF0")]
+    [ComImport()]
+    public interface IPhabletSignaturePad : IBasicSignaturePad
+    {
+        
+        [DispId(1610743808)]
+        void Connect([MarshalAs(UnmanagedType.BStr)] string serverIPorNetworkName);
+        
+        [DispId(1610743809)]
+        void Disconnect();
+        
+        [DispId(1610743811)]
+        void Start();
+        
+        [DispId(1610743812)]
+        void Stop();
+        
+        /// <summary>
+        /// The setter and getter share one DispId because together they form a single COM property;
+        /// changing one id without the other splits the property.
+        /// </summary>
+        [DispId(1610743825)]
+        void set_Bounds([In()] ref tagRECT pResult);
+        
+        [DispId(1610743825)]
+        tagRECT get_Bounds();
+        
+        /// <summary>
+        /// Same rectangle as Bounds but in inches as floats; the RECTF alias must match the type
+        /// library's struct layout or marshalling corrupts the values.
+        /// </summary>
+        [DispId(1610743827)]
+        void set_BoundsInches([In()] [ComAliasName("PhabletSignaturePad.RECTF")] ref RECTF pResult);
+        
+        [DispId(1610743827)]
+        [return: ComAliasName("PhabletSignaturePad.RECTF")]
+        RECTF get_BoundsInches();
+        
+        /// <summary>
+        /// hBitmap is passed as a 64-bit UINT_PTR so a handle fits on both 32-bit and 64-bit hosts.
+        /// </summary>
+        [DispId(1610743848)]
+        void AreaBitmapHandle([ComAliasName("PhabletSignaturePad.UINT_PTR")] ulong hBitmap, int x, int y, int cx, int cy);
+        
+        /// <summary>
+        /// isVisible and similar flags are ints, not bools, because the COM signature uses integer
+        /// flags; pass 0 or nonzero.
+        /// </summary>
+        [DispId(1610743849)]
+        void CreatePage([MarshalAs(UnmanagedType.BStr)] string title, int pageNumber, int isVisible);
+        
+        [DispId(1610743850)]
+        void CreateButton([MarshalAs(UnmanagedType.BStr)] string buttonText, int eventID, int x, int y, int isVisible);
+        
+        /// <summary>
+        /// selectedItem is an optional VARIANT; leave it as Type.Missing to omit it rather than
+        /// passing null.
+        /// </summary>
+        [DispId(1610743851)]
+        void CreateDropDownBox([MarshalAs(UnmanagedType.BStr)] string commaDelimitedItems, int eventID, int x, int y, int isVisible, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object selectedItem);
+        
+        /// <summary>
+        /// fontFace and fontSizeInPoints are optional VARIANTs; omitted ones must be sent as
+        /// Type.Missing so the device applies its own choice.
+        /// </summary>
+        [DispId(1610743852)]
+        void CreateLabel([MarshalAs(UnmanagedType.BStr)] string labelText, int controlID, int xPixels, int yPixels, int isVisible, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object fontFace, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object fontSizeInPoints);
+        
+        [DispId(1610743853)]
+        void CreateLabelInches([MarshalAs(UnmanagedType.BStr)] string labelText, int controlID, float xInches, float yInches, int isVisible, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object fontFace, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object fontSizeInPoints);
+        
+        [DispId(1610743854)]
+        void CreateCheckBox([MarshalAs(UnmanagedType.BStr)] string labelText, int controlID, int x, int y, int isVisible, int isChecked);
+        
+        [DispId(1610743855)]
+        void CreateRadioButton([MarshalAs(UnmanagedType.BStr)] string labelText, int controlID, int x, int y, int isVisible, int groupNumber, int isChecked);
+        
+        [DispId(1610743856)]
+        void CreateTextBox([MarshalAs(UnmanagedType.BStr)] string theText, int controlID, int x, int y, int Width, int maxHeight, int isVisible, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object fontFace, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object fontSizeInPoints);
+        
+        [DispId(1610743857)]
+        void CreateEntryField([MarshalAs(UnmanagedType.BStr)] string theText, int controlID, int x, int y, int Width, int isVisible, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object fontFace, [System.Runtime.InteropServices.Optional()] [In] [MarshalAs(UnmanagedType.Struct)] object fontSizeInPoints);
+        
+        /// <summary>
+        /// The parameter is named eventID, but the other control methods call the same kind of
+        /// value controlID.
+        /// </summary>
+        [DispId(1610743858)]
+        void RemoveControl(int eventID);
+        
+        /// <summary>
+        /// The position is passed by value here, while set_Bounds takes its struct by ref; each
+        /// must match its signature in the type library.
+        /// </summary>
+        [DispId(1610743860)]
+        void set_ControlPosition([In()] int controlID, [In()] tagPOINT pPositionResult);
+
+        [DispId(1610743860)]
+        tagPOINT get_ControlPosition([In()] int controlID);
+
+        [DispId(1610743862)]
+        void set_ControlText([In()] int controlID, [In()] [MarshalAs(UnmanagedType.BStr)] string __MIDL__IBasicSignaturePad0008);
+
+        [DispId(1610743862)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_ControlText([In()] int controlID);
+
+        [DispId(1610743864)]
+        tagRECT get_ControlTextBounds([In()] int controlID);
+        
+        [DispId(1610743865)]
+        float get_ControlFontHeightPixels([In()] int controlID);
+        
+        [DispId(1610743866)]
+        void set_ControlIsChecked([In()] int controlID, [In()] int __MIDL__IBasicSignaturePad0012);
+        
+        /// <summary>
+        /// The getter returns bool while the setter takes an int flag; both map to the same COM
+        /// property.
+        /// </summary>
+        [DispId(1610743866)]
+        bool get_ControlIsChecked([In()] int controlID);
+        
+        [DispId(1610743869)]
+        void ShowPage([In()] int pageNumber, int doShow);
+        
+        [DispId(1610743870)]
+        void ShowMessage([In()] [MarshalAs(UnmanagedType.BStr)] string bstrMessage);
+        
+        [DispId(1610743871)]
+        void ClearInk();
+        
+        [DispId(1610743872)]
+        void ClearEverything();
+        
+        [DispId(1610743873)]
+        void ClearSettings();
+        
+        [DispId(1610743874)]
+        void ClearBackground();
+        
+        [DispId(1610743875)]
+        void ClearArea(int x, int y, int Width, int Height);
+        
+        /// <summary>
+        /// The Fire methods raise the matching event from the host side, taking the same arguments
+        /// the event handler receives.
+        /// </summary>
+        [DispId(1610743876)]
+        void FireOption(int optionNumber);
+        
+        [DispId(1610743877)]
+        void FireSelection(int controlID, [MarshalAs(UnmanagedType.BStr)] string selectedItem);
+        
+        [DispId(1610743878)]
+        void FireKeyStroke(int controlID, [ComAliasName("PhabletSignaturePad.UINT_PTR")] ulong keyStroke);
+        
+        [DispId(1610743879)]
+        void FireShuttingDown();
+        
+        [DispId(1610743880)]
+        void Hide();
+        
+        [DispId(1610743881)]
+        void Show();
+        
+        [DispId(1610743882)]
+        void ShowProperties();
+        
+        [DispId(1610743883)]
+        void HideControl(int controlID);
+        
+        [DispId(1610743884)]
+        void ShowControl(int controlID);
+        
+        /// <summary>
+        /// Ids are sent as one comma-delimited string such as "3,5,8" instead of an array.
+        /// </summary>
+        [DispId(1610743885)]
+        void HideControlList([MarshalAs(UnmanagedType.BStr)] string commaDelimitedIds);
+
+        [DispId(1610743886)]
+        void ShowControlList([MarshalAs(UnmanagedType.BStr)] string commaDelimitedIds);
+    }
+    
+    /// <summary>
+    /// These delegates are kept hidden from COM; they serve only as .NET event handler types over
+    /// the sink methods.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_ConfigurationChangedEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_DeviceReadyEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_ItemSelectedEventHandler(int controlID, [MarshalAs(UnmanagedType.BStr)] string theItem);
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_OptionSelectedEventHandler(int optionNumber);
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_OptionUnSelectedEventHandler(int optionNumber);
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_PenDownEventHandler(int x, int y);
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_PenPointEventHandler(int x, int y, float InkWeight);
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_PenUpEventHandler(int x, int y);
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_ShuttingDownEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_TextChangedEventHandler(int controlID, [MarshalAs(UnmanagedType.BStr)] string oldText, [MarshalAs(UnmanagedType.BStr)] string newText);
+    
+    [ComVisible(false)]
+    public delegate void IPhabletSignaturePadEvents_keyStrokeEventHandler(int controlID, [ComAliasName("PhabletSignaturePad.UINT_PTR")] ulong keyStroke);
+    
+    /// <summary>
+    /// Event sink interface derived from IUnknown, unlike the dual control interface; implementors
+    /// need no DispIds, but the method order is the vtable order and must not change.
+    /// </summary>
+    [Guid("2FAAB00E-3D9F-4B4D-B5FE-B71B6B7BDDDF")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport()]
+    public interface IPhabletSignaturePadEvents
+    {
+        
+        void PenDown(int x, int y);
+        
+        void PenUp(int x, int y);
+        
+        /// <summary>
+        /// Reported between PenDown and PenUp for each sampled point; InkWeight goes with the
+        /// point's coordinates.
+        /// </summary>
+        void PenPoint(int x, int y, float InkWeight);
+        
+        void OptionSelected(int optionNumber);
+        
+        void OptionUnSelected(int optionNumber);
+        
+        void DeviceReady();
+        
+        void ConfigurationChanged();
+        
+        void ItemSelected(int controlID, [MarshalAs(UnmanagedType.BStr)] string theItem);
+        
+        void TextChanged(int controlID, [MarshalAs(UnmanagedType.BStr)] string oldText, [MarshalAs(UnmanagedType.BStr)] string newText);
+        
+        /// <summary>
+        /// The lowercase name must stay as it stands because the sink is matched to the type
+        /// library by vtable slot and by this name.
+        /// </summary>
+        void keyStroke(int controlID, [ComAliasName("PhabletSignaturePad.UINT_PTR")] ulong keyStroke);
+        
+        void ShuttingDown();
+    }
+}
+#pragma warning restore 1591
