@@ -868,7 +868,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Bounds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			PhabletSignaturePad.tagRECT tagRECT = this.ocx.Bounds;
+			PhabletSignaturePad.tagRECT tagRECT = this.ocx.get_Bounds();
 			return tagRECT;
 		}
 		
@@ -881,7 +881,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BoundsInches", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			PhabletSignaturePad.RECTF RECTF = this.ocx.BoundsInches;
+			PhabletSignaturePad.RECTF RECTF = this.ocx.get_BoundsInches();
 			return RECTF;
 		}
 		
@@ -1184,6 +1184,21 @@ namespace AxPhabletSignaturePad
 			// raw value from the control.
 			string ctrlText = this.ocx.get_ControlText(controlID);
 			return RemoveExtraStrings(ctrlText);
+		}
+		
+		/// <summary>
+		/// A BSTR from the control can carry the rest of a longer buffer after its terminator, so
+		/// only the text before the first NUL is kept. A text without NUL, and null, come back as
+		/// they are.
+		/// </summary>
+		private static string RemoveExtraStrings(string text)
+		{
+			if ((text == null))
+			{
+				return text;
+			}
+			int end = text.IndexOf('\0');
+			return end < 0 ? text : text.Substring(0, end);
 		}
 		
 		public virtual PhabletSignaturePad.tagRECT get_ControlTextBounds(int controlID)

@@ -511,7 +511,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_Bounds", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PhabletSignaturePad.tagRECT retVal = this.ocx.Bounds;
+            PhabletSignaturePad.tagRECT retVal = this.ocx.get_Bounds();
             return retVal;
         }
 
@@ -524,7 +524,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_BoundsInches", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PhabletSignaturePad.RECTF retVal = this.ocx.BoundsInches;
+            PhabletSignaturePad.RECTF retVal = this.ocx.get_BoundsInches();
             return retVal;
         }
 

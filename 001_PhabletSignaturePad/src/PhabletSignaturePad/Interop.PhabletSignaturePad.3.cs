@@ -22,11 +22,35 @@ namespace PhabletSignaturePad
         [DispId(1610743809)]
         void Disconnect();
         
+        [DispId(1610743810)]
+        bool IsConnected { get; }
+        
         [DispId(1610743811)]
         void Start();
         
         [DispId(1610743812)]
         void Stop();
+        
+        [DispId(1610743813)]
+        string IPOrNetworkName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(1610743815)]
+        int Width { get; set; }
+        
+        [DispId(1610743817)]
+        int DeviceWidth { get; }
+        
+        [DispId(1610743818)]
+        float WidthInches { get; set; }
+        
+        [DispId(1610743820)]
+        int Height { get; set; }
+        
+        [DispId(1610743822)]
+        int DeviceHeight { get; }
+        
+        [DispId(1610743823)]
+        float HeightInches { get; set; }
         
         /// <summary>
         /// The setter and getter share one DispId because together they form a single COM property;
@@ -48,6 +72,45 @@ namespace PhabletSignaturePad
         [DispId(1610743827)]
         [return: ComAliasName("PhabletSignaturePad.RECTF")]
         RECTF get_BoundsInches();
+        
+        [DispId(1610743829)]
+        int InkColor { get; set; }
+        
+        [DispId(1610743831)]
+        int InkWeight { get; set; }
+        
+        [DispId(1610743833)]
+        float FontSize { get; set; }
+        
+        [DispId(1610743835)]
+        string FontFamily { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(1610743837)]
+        ulong Image { [return: ComAliasName("PhabletSignaturePad.UINT_PTR")] get; }
+        
+        [DispId(1610743838)]
+        ulong NativeSizeImage { [return: ComAliasName("PhabletSignaturePad.UINT_PTR")] get; }
+        
+        [DispId(1610743839)]
+        string ImageFile { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        [DispId(1610743840)]
+        string NativeSizeImageFile { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        [DispId(1610743841)]
+        string BackgroundBitmapFile { [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(1610743842)]
+        ulong BackgroundBitmapHandle { [param: ComAliasName("PhabletSignaturePad.UINT_PTR")] set; }
+        
+        [DispId(1610743843)]
+        string PDFFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(1610743845)]
+        bool ShowUpdates { get; set; }
+        
+        [DispId(1610743847)]
+        string ConnectionProblemTroubleshooter { [return: MarshalAs(UnmanagedType.BStr)] get; }
         
         /// <summary>
         /// hBitmap is passed as a 64-bit UINT_PTR so a handle fits on both 32-bit and 64-bit hosts.
@@ -100,6 +163,9 @@ namespace PhabletSignaturePad
         /// </summary>
         [DispId(1610743858)]
         void RemoveControl(int eventID);
+        
+        [DispId(1610743859)]
+        tagRECT get_ControlBounds([In()] int controlID);
         
         /// <summary>
         /// The position is passed by value here, while set_Bounds takes its struct by ref; each
@@ -194,6 +260,9 @@ namespace PhabletSignaturePad
 
         [DispId(1610743886)]
         void ShowControlList([MarshalAs(UnmanagedType.BStr)] string commaDelimitedIds);
+
+        [DispId(1610809344)]
+        double WidthInInches { get; set; }
     }
     
     /// <summary>
@@ -272,6 +341,38 @@ namespace PhabletSignaturePad
         void keyStroke(int controlID, [ComAliasName("PhabletSignaturePad.UINT_PTR")] ulong keyStroke);
         
         void ShuttingDown();
+    }
+    
+    /// <summary>
+    /// The .NET event view of IPhabletSignaturePadEvents. The runtime joins a COM object's events
+    /// to its connection point through the provider this attribute names.
+    /// </summary>
+    [ComEventInterface(typeof(IPhabletSignaturePadEvents), typeof(IPhabletSignaturePadEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface IPhabletSignaturePadEvents_Event
+    {
+        
+        event IPhabletSignaturePadEvents_PenDownEventHandler PenDown;
+        
+        event IPhabletSignaturePadEvents_PenUpEventHandler PenUp;
+        
+        event IPhabletSignaturePadEvents_PenPointEventHandler PenPoint;
+        
+        event IPhabletSignaturePadEvents_OptionSelectedEventHandler OptionSelected;
+        
+        event IPhabletSignaturePadEvents_OptionUnSelectedEventHandler OptionUnSelected;
+        
+        event IPhabletSignaturePadEvents_DeviceReadyEventHandler DeviceReady;
+        
+        event IPhabletSignaturePadEvents_ConfigurationChangedEventHandler ConfigurationChanged;
+        
+        event IPhabletSignaturePadEvents_ItemSelectedEventHandler ItemSelected;
+        
+        event IPhabletSignaturePadEvents_TextChangedEventHandler TextChanged;
+        
+        event IPhabletSignaturePadEvents_keyStrokeEventHandler keyStroke;
+        
+        event IPhabletSignaturePadEvents_ShuttingDownEventHandler ShuttingDown;
     }
 }
 #pragma warning restore 1591

@@ -73,6 +73,15 @@ namespace PhabletSignaturePad
 	}
 
 	/// <summary>
+	/// Coclass interface of PhabletSignaturePadClass: it carries the Guid of IBasicSignaturePad, and
+	/// creating it creates the class.
+	/// </summary>
+	[ComImport, Guid("2FAAB00E-3D9F-4B4D-B5FE-B71B6B7BDDDE"), CoClass(typeof(PhabletSignaturePadClass))]
+	public interface PhabletSignaturePad : IBasicSignaturePad, IPhabletSignaturePadEvents_Event
+	{
+	}
+
+	/// <summary>
 	/// The event interface name must end in the double null terminator shown. ComSourceInterfaces
 	/// reads it as a null-separated list, and removing the terminator breaks event hookup.
 	/// </summary>
@@ -93,6 +102,13 @@ namespace PhabletSignaturePad
 		[DispId(1610743809)]
 		public virtual extern void Disconnect();
 
+		[DispId(1610743810)]
+		public virtual extern bool IsConnected
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743811)]
 		public virtual extern void Start();
@@ -100,6 +116,67 @@ namespace PhabletSignaturePad
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743812)]
 		public virtual extern void Stop();
+
+		[DispId(1610743813)]
+		public virtual extern string IPOrNetworkName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1610743815)]
+		public virtual extern int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743817)]
+		public virtual extern int DeviceWidth
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(1610743818)]
+		public virtual extern float WidthInches
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743820)]
+		public virtual extern int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743822)]
+		public virtual extern int DeviceHeight
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(1610743823)]
+		public virtual extern float HeightInches
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
 
 		/// <summary>
 		/// A setter and its getter share one DispId. That pairing is what makes them a single COM
@@ -128,6 +205,120 @@ namespace PhabletSignaturePad
 		[DispId(1610743827)]
 		[return: ComAliasName("PhabletSignaturePad.RECTF")]
 		public virtual extern RECTF get_BoundsInches();
+
+		[DispId(1610743829)]
+		public virtual extern int InkColor
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743831)]
+		public virtual extern int InkWeight
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743833)]
+		public virtual extern float FontSize
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743835)]
+		public virtual extern string FontFamily
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1610743837)]
+		public virtual extern ulong Image
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("PhabletSignaturePad.UINT_PTR")]
+			get;
+		}
+
+		[DispId(1610743838)]
+		public virtual extern ulong NativeSizeImage
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("PhabletSignaturePad.UINT_PTR")]
+			get;
+		}
+
+		[DispId(1610743839)]
+		public virtual extern string ImageFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(1610743840)]
+		public virtual extern string NativeSizeImageFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(1610743841)]
+		public virtual extern string BackgroundBitmapFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1610743842)]
+		public virtual extern ulong BackgroundBitmapHandle
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: ComAliasName("PhabletSignaturePad.UINT_PTR")]
+			set;
+		}
+
+		[DispId(1610743843)]
+		public virtual extern string PDFFile
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1610743845)]
+		public virtual extern bool ShowUpdates
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743847)]
+		public virtual extern string ConnectionProblemTroubleshooter
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
 
 		/// <summary>
 		/// UINT_PTR is mapped to ulong, so a handle from IntPtr must be widened, for example
@@ -189,6 +380,11 @@ namespace PhabletSignaturePad
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743858)]
 		public virtual extern void RemoveControl(int eventID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(1610743859)]
+		public virtual extern tagRECT get_ControlBounds([In] int controlID);
 
 		/// <summary>
 		/// The point is passed by value with [In], unlike set_Bounds, which passes by ref. The
@@ -320,5 +516,27 @@ namespace PhabletSignaturePad
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743886)]
 		public virtual extern void ShowControlList([MarshalAs(UnmanagedType.BStr)] string commaDelimitedIds);
+
+		public virtual extern event IPhabletSignaturePadEvents_PenDownEventHandler PenDown;
+
+		public virtual extern event IPhabletSignaturePadEvents_PenUpEventHandler PenUp;
+
+		public virtual extern event IPhabletSignaturePadEvents_PenPointEventHandler PenPoint;
+
+		public virtual extern event IPhabletSignaturePadEvents_OptionSelectedEventHandler OptionSelected;
+
+		public virtual extern event IPhabletSignaturePadEvents_OptionUnSelectedEventHandler OptionUnSelected;
+
+		public virtual extern event IPhabletSignaturePadEvents_DeviceReadyEventHandler DeviceReady;
+
+		public virtual extern event IPhabletSignaturePadEvents_ConfigurationChangedEventHandler ConfigurationChanged;
+
+		public virtual extern event IPhabletSignaturePadEvents_ItemSelectedEventHandler ItemSelected;
+
+		public virtual extern event IPhabletSignaturePadEvents_TextChangedEventHandler TextChanged;
+
+		public virtual extern event IPhabletSignaturePadEvents_keyStrokeEventHandler keyStroke;
+
+		public virtual extern event IPhabletSignaturePadEvents_ShuttingDownEventHandler ShuttingDown;
 	}
 }

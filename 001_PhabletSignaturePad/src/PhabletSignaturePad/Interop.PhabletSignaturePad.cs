@@ -7,6 +7,16 @@ namespace PhabletSignaturePad
     using System.Runtime.InteropServices;
     
     /// <summary>
+    /// Coclass interface of ExtendedPhabletSignaturePadClass, with the Guid of IPhabletSignaturePad.
+    /// </summary>
+    [Guid("2FAAB00E-3D9F-4B4D-B5FE-B71B6B7BDDF0")]
+    [CoClass(typeof(ExtendedPhabletSignaturePadClass))]
+    [ComImport()]
+    public interface ExtendedPhabletSignaturePad : IPhabletSignaturePad, IPhabletSignaturePadEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// Extended version of the signature pad API which allows for custom GUI construction.
     /// </summary>
     [Guid("2FAAB00E-3D9F-4B4D-B5FE-B71B6B7BDDF1")]
@@ -32,6 +42,13 @@ namespace PhabletSignaturePad
         [DispId(1610743809)]
         public virtual extern void Disconnect();
         
+        [DispId(1610743810)]
+        public virtual extern bool IsConnected
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         /// <summary>
         /// Starts the Signpad GUI.
         /// </summary>
@@ -45,6 +62,67 @@ namespace PhabletSignaturePad
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743812)]
         public virtual extern void Stop();
+        
+        [DispId(1610743813)]
+        public virtual extern string IPOrNetworkName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1610743815)]
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(1610743817)]
+        public virtual extern int DeviceWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(1610743818)]
+        public virtual extern float WidthInches
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(1610743820)]
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(1610743822)]
+        public virtual extern int DeviceHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(1610743823)]
+        public virtual extern float HeightInches
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
         
         /// <summary>
         /// Sets the rectangular area to capture within the GUI.
@@ -78,6 +156,120 @@ namespace PhabletSignaturePad
         [DispId(1610743827)]
         [return: ComAliasName("PhabletSignaturePad.RECTF")]
         public virtual extern RECTF get_BoundsInches();
+        
+        [DispId(1610743829)]
+        public virtual extern int InkColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(1610743831)]
+        public virtual extern int InkWeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(1610743833)]
+        public virtual extern float FontSize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(1610743835)]
+        public virtual extern string FontFamily
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1610743837)]
+        public virtual extern ulong Image
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("PhabletSignaturePad.UINT_PTR")]
+            get;
+        }
+        
+        [DispId(1610743838)]
+        public virtual extern ulong NativeSizeImage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("PhabletSignaturePad.UINT_PTR")]
+            get;
+        }
+        
+        [DispId(1610743839)]
+        public virtual extern string ImageFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(1610743840)]
+        public virtual extern string NativeSizeImageFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(1610743841)]
+        public virtual extern string BackgroundBitmapFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1610743842)]
+        public virtual extern ulong BackgroundBitmapHandle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: ComAliasName("PhabletSignaturePad.UINT_PTR")]
+            set;
+        }
+        
+        [DispId(1610743843)]
+        public virtual extern string PDFFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1610743845)]
+        public virtual extern bool ShowUpdates
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(1610743847)]
+        public virtual extern string ConnectionProblemTroubleshooter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
         /// <summary>
         /// Supplies a win32 bitmap in the form of a win32 HBITMAP handle.
@@ -169,6 +361,11 @@ namespace PhabletSignaturePad
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743858)]
         public virtual extern void RemoveControl(int eventID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1610743859)]
+        public virtual extern tagRECT get_ControlBounds([In] int controlID);
         
         /// <summary>
         /// Getter half of the indexed ControlPosition property, keyed by controlID. SpecialName
@@ -375,6 +572,37 @@ namespace PhabletSignaturePad
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743886)]
         public virtual extern void ShowControlList([MarshalAs(UnmanagedType.BStr)] string commaDelimitedIds);
+        
+        [DispId(1610809344)]
+        public virtual extern double WidthInInches
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern event IPhabletSignaturePadEvents_PenDownEventHandler PenDown;
+        
+        public virtual extern event IPhabletSignaturePadEvents_PenUpEventHandler PenUp;
+        
+        public virtual extern event IPhabletSignaturePadEvents_PenPointEventHandler PenPoint;
+        
+        public virtual extern event IPhabletSignaturePadEvents_OptionSelectedEventHandler OptionSelected;
+        
+        public virtual extern event IPhabletSignaturePadEvents_OptionUnSelectedEventHandler OptionUnSelected;
+        
+        public virtual extern event IPhabletSignaturePadEvents_DeviceReadyEventHandler DeviceReady;
+        
+        public virtual extern event IPhabletSignaturePadEvents_ConfigurationChangedEventHandler ConfigurationChanged;
+        
+        public virtual extern event IPhabletSignaturePadEvents_ItemSelectedEventHandler ItemSelected;
+        
+        public virtual extern event IPhabletSignaturePadEvents_TextChangedEventHandler TextChanged;
+        
+        public virtual extern event IPhabletSignaturePadEvents_keyStrokeEventHandler keyStroke;
+        
+        public virtual extern event IPhabletSignaturePadEvents_ShuttingDownEventHandler ShuttingDown;
     }
 }
 #pragma warning restore 1591

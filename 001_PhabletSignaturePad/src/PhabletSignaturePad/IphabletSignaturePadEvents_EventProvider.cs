@@ -562,8 +562,34 @@ internal sealed partial class IPhabletSignaturePadEvents_EventProvider: IPhablet
 	/// </summary>
 	public void Dispose()
 	{
-		this.Finalize();
+		this.ReleaseConnectionPoint();
 		GC.SuppressFinalize(this);
+	}
+
+	~IPhabletSignaturePadEvents_EventProvider()
+	{
+		this.ReleaseConnectionPoint();
+	}
+
+	/// <summary>
+	/// The finalizer logic: under the same lock as the event accessors, every sink still advised
+	/// is detached and the connection point, when one is held, is released.
+	/// </summary>
+	private void ReleaseConnectionPoint()
+	{
+		lock (this)
+		{
+			if (this.m_ConnectionPoint != null)
+			{
+				int count = this.m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					IPhabletSignaturePadEvents_SinkHelper sinkHelper = (IPhabletSignaturePadEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+					this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(this.m_ConnectionPoint);
+			}
+		}
 	}
 
 }
