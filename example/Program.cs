@@ -27,7 +27,7 @@ namespace PhabletSignaturePad.Example
                 pad.PenDown += (sender, e) => Console.WriteLine("PenDown at " + e.x + "," + e.y);
                 pad.PenUp += (sender, e) => Console.WriteLine("PenUp at " + e.x + "," + e.y);
                 pad.OptionSelected += (sender, e) => Console.WriteLine("OptionSelected " + e.optionNumber);
-                pad.TextChangedEvent += (sender, e) => Console.WriteLine("TextChanged on " + e.controlID + ": '" + e.oldText + "' -> '" + e.newText + "'");
+                pad.TextChangedEvent += (sender, e) => Console.WriteLine("TextChangedEvent on " + e.controlID + ": '" + e.oldText + "' -> '" + e.newText + "'");
                 pad.ShuttingDown += (sender, e) => Console.WriteLine("ShuttingDown");
 
                 pad.Connect(padName);

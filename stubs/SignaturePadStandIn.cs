@@ -21,8 +21,8 @@ namespace PhabletSignaturePad.StandIn
         /// <summary>
         /// The tablet's screen, in pixels; Width and Height start there.
         /// </summary>
-        public const int ScreenWidth = 1280;
-        public const int ScreenHeight = 800;
+        private const int ScreenWidth = 1280;
+        private const int ScreenHeight = 800;
 
         /// <summary>
         /// Points are 1/72 inch; the tablet draws 96 pixels to the inch.
