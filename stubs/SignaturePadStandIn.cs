@@ -442,7 +442,7 @@ namespace PhabletSignaturePad.StandIn
 
         public void ClearEverything()
         {
-            this.strokes.Clear();
+            this.ClearInk();
         }
 
         /// <summary>
@@ -536,17 +536,19 @@ namespace PhabletSignaturePad.StandIn
 
         public void HideControlList(string commaDelimitedIds)
         {
-            foreach (string id in commaDelimitedIds.Split(','))
-            {
-                this.HideControl(int.Parse(id));
-            }
+            this.SetVisible(commaDelimitedIds, false);
         }
 
         public void ShowControlList(string commaDelimitedIds)
         {
+            this.SetVisible(commaDelimitedIds, true);
+        }
+
+        private void SetVisible(string commaDelimitedIds, bool visible)
+        {
             foreach (string id in commaDelimitedIds.Split(','))
             {
-                this.ShowControl(int.Parse(id));
+                this.controls[int.Parse(id)].Visible = visible;
             }
         }
 
