@@ -368,7 +368,7 @@ namespace PhabletSignaturePad.StandIn
             return result;
         }
 
-        public void set_ControlPosition(int controlID, tagPOINT pPositionResult)
+        public void set_ControlPosition(int controlID, ref tagPOINT pPositionResult)
         {
             this.controls[controlID].X = pPositionResult.x;
             this.controls[controlID].Y = pPositionResult.y;

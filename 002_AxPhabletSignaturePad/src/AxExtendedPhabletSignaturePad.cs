@@ -1148,7 +1148,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ControlPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			this.ocx.set_ControlPosition(controlID, pPositionResult);
+			this.ocx.set_ControlPosition(controlID, ref pPositionResult);
 		}
 		
 		public virtual PhabletSignaturePad.tagPOINT get_ControlPosition(int controlID)

@@ -796,7 +796,7 @@ namespace AxPhabletSignaturePad
         }
 
         /// <summary>
-        /// The point is passed by value to the control; the caller's struct is not changed.
+        /// The point is passed by value to this method, so the caller's struct is not changed.
         /// </summary>
         public virtual void set_ControlPosition(int controlID, PhabletSignaturePad.tagPOINT pPositionResult)
         {
@@ -804,7 +804,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("set_ControlPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_ControlPosition(controlID, pPositionResult);
+            this.ocx.set_ControlPosition(controlID, ref pPositionResult);
         }
 
         public virtual PhabletSignaturePad.tagPOINT get_ControlPosition(int controlID)

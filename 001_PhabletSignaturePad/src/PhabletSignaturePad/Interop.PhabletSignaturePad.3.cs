@@ -168,11 +168,11 @@ namespace PhabletSignaturePad
         tagRECT get_ControlBounds([In()] int controlID);
         
         /// <summary>
-        /// The position is passed by value here, while set_Bounds takes its struct by ref; each
-        /// must match its signature in the type library.
+        /// The position is passed by ref here, as set_Bounds takes its struct; each must match its
+        /// signature in the type library.
         /// </summary>
         [DispId(1610743860)]
-        void set_ControlPosition([In()] int controlID, [In()] tagPOINT pPositionResult);
+        void set_ControlPosition([In()] int controlID, [In()] ref tagPOINT pPositionResult);
 
         [DispId(1610743860)]
         tagPOINT get_ControlPosition([In()] int controlID);
@@ -198,6 +198,7 @@ namespace PhabletSignaturePad
         /// property.
         /// </summary>
         [DispId(1610743866)]
+        [return: MarshalAs(UnmanagedType.Bool)]
         bool get_ControlIsChecked([In()] int controlID);
         
         [DispId(1610743869)]

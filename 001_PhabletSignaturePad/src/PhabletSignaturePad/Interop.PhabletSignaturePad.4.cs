@@ -387,13 +387,13 @@ namespace PhabletSignaturePad
 		public virtual extern tagRECT get_ControlBounds([In] int controlID);
 
 		/// <summary>
-		/// The point is passed by value with [In], unlike set_Bounds, which passes by ref. The
-		/// signature must keep this form to match the COM property.
+		/// The point is passed by ref with [In], as set_Bounds passes its struct. The signature
+		/// must keep this form to match the COM property.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1610743860)]
-		public virtual extern void set_ControlPosition([In] int controlID, [In] tagPOINT pPositionResult);
+		public virtual extern void set_ControlPosition([In] int controlID, [In] ref tagPOINT pPositionResult);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
@@ -437,6 +437,7 @@ namespace PhabletSignaturePad
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1610743866)]
+		[return: MarshalAs(UnmanagedType.Bool)]
 		public virtual extern bool get_ControlIsChecked([In] int controlID);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]

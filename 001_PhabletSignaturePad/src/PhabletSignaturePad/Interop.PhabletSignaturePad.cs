@@ -380,14 +380,14 @@ namespace PhabletSignaturePad
         public virtual extern tagPOINT get_ControlPosition([In] int controlID);
         /// <summary>
         /// Setter half of the ControlPosition property, sharing DispId 1610743860 with
-        /// get_ControlPosition. The position arrives as a tagPOINT passed by value, unlike
-        /// set_Bounds, which takes its tagRECT by reference. The control is identified by the same
+        /// get_ControlPosition. The position arrives as a tagPOINT passed by reference, as
+        /// set_Bounds takes its tagRECT. The control is identified by the same
         /// controlID given when it was created.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1610743860)]
-        public virtual extern void set_ControlPosition([In] int controlID, [In] tagPOINT pPositionResult);
+        public virtual extern void set_ControlPosition([In] int controlID, [In] ref tagPOINT pPositionResult);
         
         /// <summary>
         /// Getter half of the ControlText property. The return value is marshalled from a BSTR into
@@ -435,6 +435,7 @@ namespace PhabletSignaturePad
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1610743866)]
+        [return: MarshalAs(UnmanagedType.Bool)]
         public virtual extern bool get_ControlIsChecked([In] int controlID);
         /// <summary>
         /// Setter half of the ControlIsChecked property, sharing DispId 1610743866 with the getter
