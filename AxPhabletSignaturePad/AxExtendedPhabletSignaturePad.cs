@@ -868,8 +868,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Bounds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			PhabletSignaturePad.tagRECT tagRECT = this.ocx.get_Bounds();
-			return tagRECT;
+			return this.ocx.get_Bounds();
 		}
 		
 		/// <summary>
@@ -881,8 +880,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_BoundsInches", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			PhabletSignaturePad.RECTF RECTF = this.ocx.get_BoundsInches();
-			return RECTF;
+			return this.ocx.get_BoundsInches();
 		}
 		
 		/// <summary>
@@ -942,13 +940,12 @@ namespace AxPhabletSignaturePad
 					y,
 					isVisible,
 					System.Reflection.Missing.Value};
-			object[] @params = paramsArray;
 			Type targetType = typeof(PhabletSignaturePad.IPhabletSignaturePad);
 			// The lookup is by name only, so it depends on the interface having a single member
 			// with this name. Exceptions raised inside the control come back wrapped in
 			// TargetInvocationException.
 			System.Reflection.MethodInfo methodInfo = targetType.GetMethod("CreateDropDownBox");
-			methodInfo.Invoke(this.ocx, @params);
+			methodInfo.Invoke(this.ocx, paramsArray);
 		}
 		
 		/// <summary>
@@ -981,13 +978,12 @@ namespace AxPhabletSignaturePad
 					isVisible,
 					System.Reflection.Missing.Value,
 					System.Reflection.Missing.Value};
-			object[] @params = paramsArray;
 			Type targetType = typeof(PhabletSignaturePad.IPhabletSignaturePad);
 			// The lookup is by name only, so a second interface member named CreateLabel would
 			// make GetMethod ambiguous. Errors from the control arrive wrapped in
 			// TargetInvocationException.
 			System.Reflection.MethodInfo methodInfo = targetType.GetMethod("CreateLabel");
-			methodInfo.Invoke(this.ocx, @params);
+			methodInfo.Invoke(this.ocx, paramsArray);
 		}
 		
 		public virtual void CreateLabel(string labelText, int controlID, int xPixels, int yPixels, int isVisible, object fontFace, object fontSizeInPoints)
@@ -1016,10 +1012,9 @@ namespace AxPhabletSignaturePad
 					isVisible,
 					System.Reflection.Missing.Value,
 					System.Reflection.Missing.Value};
-			object[] @params = paramsArray;
 			Type targetType = typeof(PhabletSignaturePad.IPhabletSignaturePad);
 			System.Reflection.MethodInfo methodInfo = targetType.GetMethod("CreateLabelInches");
-			methodInfo.Invoke(this.ocx, @params);
+			methodInfo.Invoke(this.ocx, paramsArray);
 		}
 		
 		public virtual void CreateLabelInches(string labelText, int controlID, float xInches, float yInches, int isVisible, object fontFace, object fontSizeInPoints)
@@ -1068,10 +1063,9 @@ namespace AxPhabletSignaturePad
 					isVisible,
 					System.Reflection.Missing.Value,
 					System.Reflection.Missing.Value};
-			object[] @params = paramsArray;
 			Type targetType = typeof(PhabletSignaturePad.IPhabletSignaturePad);
 			System.Reflection.MethodInfo methodInfo = targetType.GetMethod("CreateTextBox");
-			methodInfo.Invoke(this.ocx, @params);
+			methodInfo.Invoke(this.ocx, paramsArray);
 		}
 		
 		public virtual void CreateTextBox(string theText, int controlID, int x, int y, int width, int maxHeight, int isVisible, object fontFace, object fontSizeInPoints)
@@ -1101,10 +1095,9 @@ namespace AxPhabletSignaturePad
 					isVisible,
 					System.Reflection.Missing.Value,
 					System.Reflection.Missing.Value};
-			object[] @params = paramsArray;
 			Type targetType = typeof(PhabletSignaturePad.IPhabletSignaturePad);
 			System.Reflection.MethodInfo methodInfo = targetType.GetMethod("CreateEntryField");
-			methodInfo.Invoke(this.ocx, @params);
+			methodInfo.Invoke(this.ocx, paramsArray);
 		}
 		
 		public virtual void CreateEntryField(string theText, int controlID, int x, int y, int width, int isVisible, object fontFace, object fontSizeInPoints)
@@ -1134,8 +1127,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ControlBounds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			PhabletSignaturePad.tagRECT tagRECT = this.ocx.get_ControlBounds(controlID);
-			return tagRECT;
+			return this.ocx.get_ControlBounds(controlID);
 		}
 		
 		/// <summary>
@@ -1157,8 +1149,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ControlPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			PhabletSignaturePad.tagPOINT tagPOINT = this.ocx.get_ControlPosition(controlID);
-			return tagPOINT;
+			return this.ocx.get_ControlPosition(controlID);
 		}
 		
 		/// <summary>
@@ -1182,8 +1173,7 @@ namespace AxPhabletSignaturePad
 			// Unlike every other getter here, the text is not returned directly. It is passed
 			// through RemoveExtraStrings first, so callers get the filtered string rather than the
 			// raw value from the control.
-			string ctrlText = this.ocx.get_ControlText(controlID);
-			return RemoveExtraStrings(ctrlText);
+			return RemoveExtraStrings(this.ocx.get_ControlText(controlID));
 		}
 		
 		/// <summary>
@@ -1207,8 +1197,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ControlTextBounds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			PhabletSignaturePad.tagRECT tagRECT = this.ocx.get_ControlTextBounds(controlID);
-			return tagRECT;
+			return this.ocx.get_ControlTextBounds(controlID);
 		}
 		
 		public virtual float get_ControlFontHeightPixels(int controlID)
@@ -1217,9 +1206,7 @@ namespace AxPhabletSignaturePad
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ControlFontHeightPixels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The control's value is explicitly converted to float before being returned.
-			float float1 = ((float)(this.ocx.get_ControlFontHeightPixels(controlID)));
-			return float1;
+			return this.ocx.get_ControlFontHeightPixels(controlID);
 		}
 		
 		/// <summary>
@@ -1242,8 +1229,7 @@ namespace AxPhabletSignaturePad
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ControlIsChecked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The control returns a bool, while the matching setter takes an int flag.
-			bool controlIsChecked = this.ocx.get_ControlIsChecked(controlID);
-			return controlIsChecked;
+			return this.ocx.get_ControlIsChecked(controlID);
 		}
 		
 		/// <summary>

@@ -511,8 +511,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_Bounds", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PhabletSignaturePad.tagRECT retVal = this.ocx.get_Bounds();
-            return retVal;
+            return this.ocx.get_Bounds();
         }
 
         /// <summary>
@@ -524,8 +523,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_BoundsInches", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PhabletSignaturePad.RECTF retVal = this.ocx.get_BoundsInches();
-            return retVal;
+            return this.ocx.get_BoundsInches();
         }
 
         /// <summary>
@@ -584,14 +582,13 @@ namespace AxPhabletSignaturePad
             paramsArray[3] = y;
             paramsArray[4] = isVisible;
             paramsArray[5] = System.Reflection.Missing.Value;
-            object[] temp = paramsArray;
             System.Type type = typeof(PhabletSignaturePad.IBasicSignaturePad);
             System.Reflection.MethodInfo method = type.GetMethod("CreateDropDownBox");
             // Exceptions raised inside the control reach the caller wrapped in a
             // TargetInvocationException, not raw as in the direct-call overloads. GetMethod looks
             // the method up by name alone, so it throws an ambiguous match exception if the
             // interface ever gains a second method of this name.
-            method.Invoke(this.ocx, temp);
+            method.Invoke(this.ocx, paramsArray);
         }
 
         /// <summary>
@@ -624,10 +621,9 @@ namespace AxPhabletSignaturePad
             paramsArray[4] = isVisible;
             paramsArray[5] = System.Reflection.Missing.Value;
             paramsArray[6] = System.Reflection.Missing.Value;
-            object[] temp = paramsArray;
             System.Type type = typeof(PhabletSignaturePad.IBasicSignaturePad);
             System.Reflection.MethodInfo method = type.GetMethod("CreateLabel");
-            method.Invoke(this.ocx,temp);
+            method.Invoke(this.ocx, paramsArray);
         }
 
         /// <summary>
@@ -660,10 +656,9 @@ namespace AxPhabletSignaturePad
             paramsArray[4] = isVisible;
             paramsArray[5] = System.Reflection.Missing.Value;
             paramsArray[6] = System.Reflection.Missing.Value;
-            object[] temp = paramsArray;
             System.Type type = typeof(PhabletSignaturePad.IBasicSignaturePad);
             System.Reflection.MethodInfo method = type.GetMethod("CreateLabelInches");
-            method.Invoke(this.ocx,temp);
+            method.Invoke(this.ocx, paramsArray);
         }
 
         /// <summary>
@@ -720,10 +715,9 @@ namespace AxPhabletSignaturePad
             paramsArray[6] = isVisible;
             paramsArray[7] = System.Reflection.Missing.Value;
             paramsArray[8] = System.Reflection.Missing.Value;
-            object[] temp = paramsArray;
             System.Type type = typeof(PhabletSignaturePad.IBasicSignaturePad);
             System.Reflection.MethodInfo method = type.GetMethod("CreateTextBox");
-            method.Invoke(this.ocx, temp);
+            method.Invoke(this.ocx, paramsArray);
         }
 
         /// <summary>
@@ -755,10 +749,9 @@ namespace AxPhabletSignaturePad
             paramsArray[5] = isVisible;
             paramsArray[6] = System.Reflection.Missing.Value;
             paramsArray[7] = System.Reflection.Missing.Value;
-            object[] temp = paramsArray;
             System.Type type = typeof(PhabletSignaturePad.IBasicSignaturePad);
             System.Reflection.MethodInfo method = type.GetMethod("CreateEntryField");
-            method.Invoke(this.ocx,temp);
+            method.Invoke(this.ocx, paramsArray);
         }
 
         /// <summary>
@@ -791,8 +784,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_ControlBounds", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PhabletSignaturePad.tagRECT retVal = this.ocx.get_ControlBounds(controlID);
-            return retVal;
+            return this.ocx.get_ControlBounds(controlID);
         }
 
         /// <summary>
@@ -813,8 +805,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_ControlPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PhabletSignaturePad.tagPOINT retVal = this.ocx.get_ControlPosition(controlID);
-            return retVal;
+            return this.ocx.get_ControlPosition(controlID);
         }
 
         /// <summary>
@@ -835,8 +826,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_ControlText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_ControlText(controlID);
-            return retVal;
+            return this.ocx.get_ControlText(controlID);
         }
 
         public virtual PhabletSignaturePad.tagRECT get_ControlTextBounds(int controlID)
@@ -845,8 +835,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_ControlTextBounds", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PhabletSignaturePad.tagRECT retVal = this.ocx.get_ControlTextBounds(controlID);
-            return retVal;
+            return this.ocx.get_ControlTextBounds(controlID);
         }
 
         public virtual float get_ControlFontHeightPixels(int controlID)
@@ -855,9 +844,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_ControlFontHeightPixels", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Cast to float to match this wrapper's float return type.
-            float retVal = ((float)(this.ocx.get_ControlFontHeightPixels(controlID)));
-            return retVal;
+            return this.ocx.get_ControlFontHeightPixels(controlID);
         }
 
         /// <summary>
@@ -879,8 +866,7 @@ namespace AxPhabletSignaturePad
             {
                 throw new AxHost.InvalidActiveXStateException("get_ControlIsChecked", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.get_ControlIsChecked(controlID);
-            return retVal;
+            return this.ocx.get_ControlIsChecked(controlID);
         }
 
         /// <summary>
