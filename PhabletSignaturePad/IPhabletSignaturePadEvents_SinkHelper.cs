@@ -1,4 +1,9 @@
-using System; using System.Collections.Generic; using System.Text; using System.Runtime.InteropServices; namespace PhabletSignaturePad {
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Runtime.InteropServices;
+
+namespace PhabletSignaturePad {
 /// <summary>
 /// Sink object handed to the device's connection point; each instance carries exactly one handler,
 /// so only one of its delegate fields is ever set by the provider.
@@ -38,47 +43,47 @@ public sealed class IPhabletSignaturePadEvents_SinkHelper : IPhabletSignaturePad
 	/// Each callback does nothing when its delegate is null, because a sink registered for one
 	/// event still receives every event from the device.
 	/// </summary>
-	public void PenDown(int a, int b)
+	public void PenDown(int x, int y)
 	{
 		if (m_PenDownDelegate != null)
 		{
-			m_PenDownDelegate(a, b);
+			m_PenDownDelegate(x, y);
 			return;
 		}
 	}
 
-	public void PenUp(int a, int b)
+	public void PenUp(int x, int y)
 	{
 		if (m_PenUpDelegate != null)
 		{
-			m_PenUpDelegate(a, b);
+			m_PenUpDelegate(x, y);
 			return;
 		}
 	}
 
-	public void PenPoint(int a, int b, float c)
+	public void PenPoint(int x, int y, float inkWeight)
 	{
 		if (m_PenPointDelegate != null)
 		{
-			m_PenPointDelegate(a, b, c);
+			m_PenPointDelegate(x, y, inkWeight);
 			return;
 		}
 	}
 
-	public void OptionSelected(int a)
+	public void OptionSelected(int optionNumber)
 	{
 		if (m_OptionSelectedDelegate != null)
 		{
-			m_OptionSelectedDelegate(a);
+			m_OptionSelectedDelegate(optionNumber);
 			return;
 		}
 	}
 
-	public void OptionUnSelected(int a)
+	public void OptionUnSelected(int optionNumber)
 	{
 		if (m_OptionUnSelectedDelegate != null)
 		{
-			m_OptionUnSelectedDelegate(a);
+			m_OptionUnSelectedDelegate(optionNumber);
 			return;
 		}
 	}
@@ -101,20 +106,20 @@ public sealed class IPhabletSignaturePadEvents_SinkHelper : IPhabletSignaturePad
 		}
 	}
 
-	public void ItemSelected(int a, string b)
+	public void ItemSelected(int controlID, string theItem)
 	{
 		if (m_ItemSelectedDelegate != null)
 		{
-			m_ItemSelectedDelegate(a, b);
+			m_ItemSelectedDelegate(controlID, theItem);
 			return;
 		}
 	}
 
-	public void TextChanged(int a, string b, string c)
+	public void TextChanged(int controlID, string oldText, string newText)
 	{
 		if (m_TextChangedDelegate != null)
 		{
-			m_TextChangedDelegate(a, b, c);
+			m_TextChangedDelegate(controlID, oldText, newText);
 			return;
 		}
 	}
@@ -122,11 +127,11 @@ public sealed class IPhabletSignaturePadEvents_SinkHelper : IPhabletSignaturePad
 	/// <summary>
 	/// The key value arrives as ulong and is passed through unchanged.
 	/// </summary>
-	public void keyStroke(int a, ulong b)
+	public void keyStroke(int controlID, ulong keyStroke)
 	{
 		if (m_keyStrokeDelegate != null)
 		{
-			m_keyStrokeDelegate(a, b);
+			m_keyStrokeDelegate(controlID, keyStroke);
 			return;
 		}
 	}
