@@ -1,8 +1,13 @@
-using System; using System.Collections.Generic; using System.Text; using System.Runtime.InteropServices; using System.Collections; using System.Runtime.InteropServices.ComTypes;
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Runtime.InteropServices.ComTypes;
+
 namespace PhabletSignaturePad {
 internal sealed partial class IPhabletSignaturePadEvents_EventProvider: IPhabletSignaturePadEvents_Event, IDisposable
 {
-	// Fields
 	private IConnectionPointContainer m_ConnectionPointContainer;
 	/// <summary>
 	/// One sink helper per registered handler, in registration order; null whenever no connection
@@ -10,13 +15,12 @@ internal sealed partial class IPhabletSignaturePadEvents_EventProvider: IPhablet
 	/// </summary>
 	private ArrayList m_aEventSinkHelpers;
 	private IConnectionPoint m_ConnectionPoint;
-	// Methods
 	private void Init()
 	{
 		// Looks up the connection point by the events interface GUID and creates a fresh sink
 		// list; runs lazily on the first add, and again after the last handler is removed.
 		IConnectionPoint connectionPoint = null;
-		Guid eventsGuid = new Guid(0x2FAAB00E, 0x3D9F, 0x4B4D, 0xB5, 0xFE, 0xB7, 0x1B, 0x6B, 0x7B, 0xDD, 0xDF);
+		Guid eventsGuid = typeof(IPhabletSignaturePadEvents).GUID;
 		// The connection point returned here is held until the last handler is removed.
 		this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
 		this.m_ConnectionPoint = connectionPoint;
