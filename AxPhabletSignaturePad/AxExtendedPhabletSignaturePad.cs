@@ -510,31 +510,31 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				IPhabletSignaturePadEvents_PenDownEventHandler handler = this.PenDownEvent;
-				IPhabletSignaturePadEvents_PenDownEventHandler handler2;
+				IPhabletSignaturePadEvents_PenDownEventHandler previous;
 				do
 				{
-					handler2 = handler;
+					previous = handler;
 					// Delegate.Combine with a null first argument returns value itself, so the
 					// first subscriber needs no special case.
-					IPhabletSignaturePadEvents_PenDownEventHandler handler3 = ((IPhabletSignaturePadEvents_PenDownEventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.PenDownEvent, handler3, handler2);
+					IPhabletSignaturePadEvents_PenDownEventHandler combined = ((IPhabletSignaturePadEvents_PenDownEventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.PenDownEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				IPhabletSignaturePadEvents_PenDownEventHandler handler = this.PenDownEvent;
-				IPhabletSignaturePadEvents_PenDownEventHandler handler4;
+				IPhabletSignaturePadEvents_PenDownEventHandler previous;
 				do
 				{
-					handler4 = handler;
+					previous = handler;
 					// Delegate.Remove returns null once the last handler is gone, which puts the
 					// field back into the "no subscribers" state checked by RaiseOnPenDown.
 					// Removing a handler that was never added leaves the list unchanged.
-					IPhabletSignaturePadEvents_PenDownEventHandler handler5 = ((IPhabletSignaturePadEvents_PenDownEventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.PenDownEvent, handler5, handler4);
+					IPhabletSignaturePadEvents_PenDownEventHandler remaining = ((IPhabletSignaturePadEvents_PenDownEventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.PenDownEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -543,26 +543,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				IPhabletSignaturePadEvents_PenUpEventHandler handler = this.PenUpEvent;
-				IPhabletSignaturePadEvents_PenUpEventHandler handler2;
+				IPhabletSignaturePadEvents_PenUpEventHandler previous;
 				do
 				{
-					handler2 = handler;
-					IPhabletSignaturePadEvents_PenUpEventHandler handler3 = ((IPhabletSignaturePadEvents_PenUpEventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.PenUpEvent, handler3, handler2);
+					previous = handler;
+					IPhabletSignaturePadEvents_PenUpEventHandler combined = ((IPhabletSignaturePadEvents_PenUpEventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.PenUpEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				IPhabletSignaturePadEvents_PenUpEventHandler handler = this.PenUpEvent;
-				IPhabletSignaturePadEvents_PenUpEventHandler handler4;
+				IPhabletSignaturePadEvents_PenUpEventHandler previous;
 				do
 				{
-					handler4 = handler;
-					IPhabletSignaturePadEvents_PenUpEventHandler handler5 = ((IPhabletSignaturePadEvents_PenUpEventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.PenUpEvent, handler5, handler4);
+					previous = handler;
+					IPhabletSignaturePadEvents_PenUpEventHandler remaining = ((IPhabletSignaturePadEvents_PenUpEventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.PenUpEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -571,26 +571,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				IPhabletSignaturePadEvents_PenPointEventHandler handler = this.PenPointEvent;
-				IPhabletSignaturePadEvents_PenPointEventHandler handler2;
+				IPhabletSignaturePadEvents_PenPointEventHandler previous;
 				do
 				{
-					handler2 = handler;
-					IPhabletSignaturePadEvents_PenPointEventHandler handler3 = ((IPhabletSignaturePadEvents_PenPointEventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.PenPointEvent, handler3, handler2);
+					previous = handler;
+					IPhabletSignaturePadEvents_PenPointEventHandler combined = ((IPhabletSignaturePadEvents_PenPointEventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.PenPointEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				IPhabletSignaturePadEvents_PenPointEventHandler handler = this.PenPointEvent;
-				IPhabletSignaturePadEvents_PenPointEventHandler handler4;
+				IPhabletSignaturePadEvents_PenPointEventHandler previous;
 				do
 				{
-					handler4 = handler;
-					IPhabletSignaturePadEvents_PenPointEventHandler handler5 = ((IPhabletSignaturePadEvents_PenPointEventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.PenPointEvent, handler5, handler4);
+					previous = handler;
+					IPhabletSignaturePadEvents_PenPointEventHandler remaining = ((IPhabletSignaturePadEvents_PenPointEventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.PenPointEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -599,26 +599,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				IPhabletSignaturePadEvents_OptionSelectedEventHandler handler = this.OptionSelectedEvent;
-				IPhabletSignaturePadEvents_OptionSelectedEventHandler handler2;
+				IPhabletSignaturePadEvents_OptionSelectedEventHandler previous;
 				do
 				{
-					handler2 = handler;
-					IPhabletSignaturePadEvents_OptionSelectedEventHandler handler3 = ((IPhabletSignaturePadEvents_OptionSelectedEventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.OptionSelectedEvent, handler3, handler2);
+					previous = handler;
+					IPhabletSignaturePadEvents_OptionSelectedEventHandler combined = ((IPhabletSignaturePadEvents_OptionSelectedEventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.OptionSelectedEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				IPhabletSignaturePadEvents_OptionSelectedEventHandler handler = this.OptionSelectedEvent;
-				IPhabletSignaturePadEvents_OptionSelectedEventHandler handler4;
+				IPhabletSignaturePadEvents_OptionSelectedEventHandler previous;
 				do
 				{
-					handler4 = handler;
-					IPhabletSignaturePadEvents_OptionSelectedEventHandler handler5 = ((IPhabletSignaturePadEvents_OptionSelectedEventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.OptionSelectedEvent, handler5, handler4);
+					previous = handler;
+					IPhabletSignaturePadEvents_OptionSelectedEventHandler remaining = ((IPhabletSignaturePadEvents_OptionSelectedEventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.OptionSelectedEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -627,26 +627,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				IPhabletSignaturePadEvents_OptionUnSelectedEventHandler handler = this.OptionUnSelectedEvent;
-				IPhabletSignaturePadEvents_OptionUnSelectedEventHandler handler2;
+				IPhabletSignaturePadEvents_OptionUnSelectedEventHandler previous;
 				do
 				{
-					handler2 = handler;
-					IPhabletSignaturePadEvents_OptionUnSelectedEventHandler handler3 = ((IPhabletSignaturePadEvents_OptionUnSelectedEventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.OptionUnSelectedEvent, handler3, handler2);
+					previous = handler;
+					IPhabletSignaturePadEvents_OptionUnSelectedEventHandler combined = ((IPhabletSignaturePadEvents_OptionUnSelectedEventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.OptionUnSelectedEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				IPhabletSignaturePadEvents_OptionUnSelectedEventHandler handler = this.OptionUnSelectedEvent;
-				IPhabletSignaturePadEvents_OptionUnSelectedEventHandler handler4;
+				IPhabletSignaturePadEvents_OptionUnSelectedEventHandler previous;
 				do
 				{
-					handler4 = handler;
-					IPhabletSignaturePadEvents_OptionUnSelectedEventHandler handler5 = ((IPhabletSignaturePadEvents_OptionUnSelectedEventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.OptionUnSelectedEvent, handler5, handler4);
+					previous = handler;
+					IPhabletSignaturePadEvents_OptionUnSelectedEventHandler remaining = ((IPhabletSignaturePadEvents_OptionUnSelectedEventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.OptionUnSelectedEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -655,26 +655,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				System.EventHandler handler = this.DeviceReadyEvent;
-				System.EventHandler handler2;
+				System.EventHandler previous;
 				do
 				{
-					handler2 = handler;
-					System.EventHandler handler3 = ((System.EventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.DeviceReadyEvent, handler3, handler2);
+					previous = handler;
+					System.EventHandler combined = ((System.EventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.DeviceReadyEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				System.EventHandler handler = this.DeviceReadyEvent;
-				System.EventHandler handler4;
+				System.EventHandler previous;
 				do
 				{
-					handler4 = handler;
-					System.EventHandler handler5 = ((System.EventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.DeviceReadyEvent, handler5, handler4);
+					previous = handler;
+					System.EventHandler remaining = ((System.EventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.DeviceReadyEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -683,26 +683,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				System.EventHandler handler = this.ConfigurationChangedEvent;
-				System.EventHandler handler2;
+				System.EventHandler previous;
 				do
 				{
-					handler2 = handler;
-					System.EventHandler handler3 = ((System.EventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.ConfigurationChangedEvent, handler3, handler2);
+					previous = handler;
+					System.EventHandler combined = ((System.EventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.ConfigurationChangedEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				System.EventHandler handler = this.ConfigurationChangedEvent;
-				System.EventHandler handler4;
+				System.EventHandler previous;
 				do
 				{
-					handler4 = handler;
-					System.EventHandler handler5 = ((System.EventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.ConfigurationChangedEvent, handler5, handler4);
+					previous = handler;
+					System.EventHandler remaining = ((System.EventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.ConfigurationChangedEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -711,26 +711,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				IPhabletSignaturePadEvents_ItemSelectedEventHandler handler = this.ItemSelectedEvent;
-				IPhabletSignaturePadEvents_ItemSelectedEventHandler handler2;
+				IPhabletSignaturePadEvents_ItemSelectedEventHandler previous;
 				do
 				{
-					handler2 = handler;
-					IPhabletSignaturePadEvents_ItemSelectedEventHandler handler3 = ((IPhabletSignaturePadEvents_ItemSelectedEventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.ItemSelectedEvent, handler3, handler2);
+					previous = handler;
+					IPhabletSignaturePadEvents_ItemSelectedEventHandler combined = ((IPhabletSignaturePadEvents_ItemSelectedEventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.ItemSelectedEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				IPhabletSignaturePadEvents_ItemSelectedEventHandler handler = this.ItemSelectedEvent;
-				IPhabletSignaturePadEvents_ItemSelectedEventHandler handler4;
+				IPhabletSignaturePadEvents_ItemSelectedEventHandler previous;
 				do
 				{
-					handler4 = handler;
-					IPhabletSignaturePadEvents_ItemSelectedEventHandler handler5 = ((IPhabletSignaturePadEvents_ItemSelectedEventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.ItemSelectedEvent, handler5, handler4);
+					previous = handler;
+					IPhabletSignaturePadEvents_ItemSelectedEventHandler remaining = ((IPhabletSignaturePadEvents_ItemSelectedEventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.ItemSelectedEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -739,26 +739,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				IPhabletSignaturePadEvents_TextChangedEventHandler handler = this.TextChangedEventEvent;
-				IPhabletSignaturePadEvents_TextChangedEventHandler handler2;
+				IPhabletSignaturePadEvents_TextChangedEventHandler previous;
 				do
 				{
-					handler2 = handler;
-					IPhabletSignaturePadEvents_TextChangedEventHandler handler3 = ((IPhabletSignaturePadEvents_TextChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.TextChangedEventEvent, handler3, handler2);
+					previous = handler;
+					IPhabletSignaturePadEvents_TextChangedEventHandler combined = ((IPhabletSignaturePadEvents_TextChangedEventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.TextChangedEventEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				IPhabletSignaturePadEvents_TextChangedEventHandler handler = this.TextChangedEventEvent;
-				IPhabletSignaturePadEvents_TextChangedEventHandler handler4;
+				IPhabletSignaturePadEvents_TextChangedEventHandler previous;
 				do
 				{
-					handler4 = handler;
-					IPhabletSignaturePadEvents_TextChangedEventHandler handler5 = ((IPhabletSignaturePadEvents_TextChangedEventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.TextChangedEventEvent, handler5, handler4);
+					previous = handler;
+					IPhabletSignaturePadEvents_TextChangedEventHandler remaining = ((IPhabletSignaturePadEvents_TextChangedEventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.TextChangedEventEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -767,26 +767,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				IPhabletSignaturePadEvents_keyStrokeEventHandler handler = this.keyStrokeEvent;
-				IPhabletSignaturePadEvents_keyStrokeEventHandler handler2;
+				IPhabletSignaturePadEvents_keyStrokeEventHandler previous;
 				do
 				{
-					handler2 = handler;
-					IPhabletSignaturePadEvents_keyStrokeEventHandler handler3 = ((IPhabletSignaturePadEvents_keyStrokeEventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.keyStrokeEvent, handler3, handler2);
+					previous = handler;
+					IPhabletSignaturePadEvents_keyStrokeEventHandler combined = ((IPhabletSignaturePadEvents_keyStrokeEventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.keyStrokeEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				IPhabletSignaturePadEvents_keyStrokeEventHandler handler = this.keyStrokeEvent;
-				IPhabletSignaturePadEvents_keyStrokeEventHandler handler4;
+				IPhabletSignaturePadEvents_keyStrokeEventHandler previous;
 				do
 				{
-					handler4 = handler;
-					IPhabletSignaturePadEvents_keyStrokeEventHandler handler5 = ((IPhabletSignaturePadEvents_keyStrokeEventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.keyStrokeEvent, handler5, handler4);
+					previous = handler;
+					IPhabletSignaturePadEvents_keyStrokeEventHandler remaining = ((IPhabletSignaturePadEvents_keyStrokeEventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.keyStrokeEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
@@ -795,26 +795,26 @@ namespace AxPhabletSignaturePad
 			add
 			{
 				System.EventHandler handler = this.ShuttingDownEvent;
-				System.EventHandler handler2;
+				System.EventHandler previous;
 				do
 				{
-					handler2 = handler;
-					System.EventHandler handler3 = ((System.EventHandler)(System.Delegate.Combine(handler2, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.ShuttingDownEvent, handler3, handler2);
+					previous = handler;
+					System.EventHandler combined = ((System.EventHandler)(System.Delegate.Combine(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.ShuttingDownEvent, combined, previous);
 				}
-				while ((handler != handler2));
+				while ((handler != previous));
 			}
 			remove
 			{
 				System.EventHandler handler = this.ShuttingDownEvent;
-				System.EventHandler handler4;
+				System.EventHandler previous;
 				do
 				{
-					handler4 = handler;
-					System.EventHandler handler5 = ((System.EventHandler)(System.Delegate.Remove(handler4, value)));
-					handler = System.Threading.Interlocked.CompareExchange(ref this.ShuttingDownEvent, handler5, handler4);
+					previous = handler;
+					System.EventHandler remaining = ((System.EventHandler)(System.Delegate.Remove(previous, value)));
+					handler = System.Threading.Interlocked.CompareExchange(ref this.ShuttingDownEvent, remaining, previous);
 				}
-				while ((handler != handler4));
+				while ((handler != previous));
 			}
 		}
 		
